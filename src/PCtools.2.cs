@@ -154,6 +154,19 @@ namespace WelreTix
                 lbllicence.Text = "Licence Type : Paid";
             }
         }
+        public void registration()
+        {
+            lblactivated.Visible = false;
+            picregistration.Visible = true;
+            picactivation.Visible = false;
+            btnbuynowact.Visible = false;
+            picscanreg.Image = global::WelreTix.Properties.Resources.register_logo;
+            btnforpup.Visible = true;
+            btntrialkey.Visible = true;
+            btnbuynow.Visible = true;
+            lblusername.Visible = false;
+            lblactivated1.Visible = false;
+        }
         private void btnscanreg_Click(object sender, EventArgs e)
         {
             if (status == "Deactive")
@@ -931,6 +944,34 @@ namespace WelreTix
         private void btnreg_cancel_Click(object sender, EventArgs e)
         {
             cancelfixing();
+        }
+        private void checked_visibility(bool flag)
+        {
+            //Showing or Hiding the scan categories
+            foreach (Control item in new Control[] {
+                chkvisuals, chkregerrs, chkfile, chkInternet, chkdlls, chkfile_ass, chkfont, chksys, chkapp,
+                chkwin, chkfileex, chkmemory, chkcd, chksound, chkuser, chksock, chkfiles, chkstr })
+                item.Visible = flag;
+        }
+        private void lbl_visibility(bool flag)
+        {
+            //Showing or Hiding the result of each category
+            foreach (Control item in new Control[] {
+                lblvisuals, lblreg, lblfile, lblw, lbldlls, lblfile_ass, lblfonts, lblsys, lblapp, lblwindows,
+                lblex, lblmemory, lblcd, lblsound, lbluser, lblsock, lblfiles, lblstr })
+                item.Visible = flag;
+        }
+        private void pic_visibility(bool flag)
+        {
+            //Showing or Hiding the picture of each category
+            foreach (Control item in new Control[] {
+                picvisuals, picreg, picfile, picinternet, picdlls, picfile_ass, picfonts, picsys, picapp,
+                picwin, picex, picmemory, piccd, picsuond, picusr, picsock, picfiles, picstr })
+                item.Visible = flag;
+        }
+        private void none_image(PictureBox pic)
+        {
+            pic.Image = null;
         }
     }
 }

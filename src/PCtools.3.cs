@@ -585,6 +585,28 @@ namespace WelreTix
 
 
         /// <summary>
+        /// Reads the licence state that Registration stores (SOFTWARE\Pcoptimizer: status, st1);
+        /// a copy that is not active shows the registration panel.
+        /// </summary>
+        public void registernow()
+        {
+            RegistryKey pcopreg = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\" + "Pcoptimizer");
+            status = Convert.ToString(pcopreg.GetValue("status", "Deactive"));
+            tri = Convert.ToString(pcopreg.GetValue("st1", tri));
+            if (status != "Active" || tri == "TRI")
+            {
+                pnlregistration.Visible = true;
+                pnlvirus.Visible = false;
+                pnloptimize.Visible = false;
+                pnltrouble.Visible = false;
+                pnlstartup.Visible = false;
+                pnltech_support.Visible = false;
+                Pnljunkfile.Visible = false;
+                registration();
+            }
+        }
+
+        /// <summary>
         /// CloseMainWindow is tried first; Kill follows only when it returns false, e.g. when there
         /// is no main window, so a process that ignores the close request keeps running.
         /// </summary>
@@ -819,7 +841,7 @@ namespace WelreTix
 
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            Updater_PcOptimizer.Form1 f = new Updater_PcOptimizer.Form1();
+            Update f = new Update();
             f.Show(this);
 
         }

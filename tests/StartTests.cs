@@ -1,0 +1,48 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace WelreTix.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void SplashOpensTheMainWindowOnItsFirstScreenAndCloseExits()
+        {
+            Ui.Run(() =>
+            {
+                PCtools main = null;
+                string title = null;
+                bool optimizeShown = false, clipped = false, unregistered = false;
+                PC_optimizer splash = new PC_optimizer();
+                System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
+                watch.Interval = 100;
+                watch.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open is PCtools && open.Visible && !Ui.Get<System.Windows.Forms.Timer>(open, "timer1").Enabled)
+                            main = (PCtools)open;
+                    if (main == null)
+                        return;
+                    watch.Stop();
+                    title = Ui.Get<Label>(main, "lblScanreg").Text;
+                    optimizeShown = Ui.Get<Panel>(main, "pnloptimize").Visible;
+                    clipped = main.Region != null && splash.Region != null && !splash.Visible;
+                    unregistered = Ui.Get<Button>(main, "button1").Text == "Register";
+                    Ui.Answering(DialogResult.Yes, () => Ui.Click(Ui.Get<Button>(main, "frm_close")));
+                };
+                watch.Start();
+                // Mono loses the quit that Application.Exit posts from the nested dialog, so the
+                // splash's loop is pumped here until the windows are gone.
+                splash.Show();
+                while (Application.OpenForms.Count > 0)
+                    Application.DoEvents();
+                Assert.NotNull(main);
+                Assert.Equal("Optimize PC", title);
+                Assert.True(optimizeShown);
+                Assert.True(clipped);
+                Assert.True(unregistered);
+                Assert.True(main.IsDisposed);
+            });
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace WelreTix.Tests
+{
+    /// <summary>
+    /// Runs the program's forms as a user would: on a UI thread, in a working folder of their own
+    /// (the data files and registry that the build makes, copied), with message boxes answered.
+    /// </summary>
+    internal static class Ui
+    {
+        public static readonly string Work = Path.Combine(Path.GetTempPath(), "welretix-test-" + Guid.NewGuid().ToString("N"));
+
+        static Ui()
+        {
+            string bin = Path.GetDirectoryName(typeof(Ui).Assembly.Location);
+            Directory.CreateDirectory(Work);
+            foreach (string file in Directory.GetFiles(bin, "*", SearchOption.AllDirectories))
+            {
+                string rel = file.Substring(bin.Length + 1);
+                if (rel.EndsWith(".mdb") || rel.StartsWith("registry"))
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(Work, rel)));
+                    File.Copy(file, Path.Combine(Work, rel));
+                }
+            }
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Work, "registry"));
+            Environment.CurrentDirectory = Work;
+        }
+
+        /// <summary>Runs a test's steps on a UI thread of their own.</summary>
+        public static void Run(Action steps)
+        {
+            Exception failure = null;
+            Thread thread = new Thread(() =>
+            {
+                try { steps(); }
+                catch (Exception e) { failure = e; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (failure != null)
+                throw new Exception(failure.Message, failure);
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Set(object owner, string name, object value)
+        {
+            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, value);
+        }
+
+        /// <summary>Clicks through the handlers that the form wired to the control.</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        public static void Raise(Form form, string onEvent)
+        {
+            form.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Does the steps, answering every message box they show; returns the messages.</summary>
+        public static List<string> Answering(DialogResult answer, Action steps)
+        {
+            List<string> messages = new List<string>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 50;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in new List<Form>(OpenForms()))
+                {
+                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null && open.Visible && open.DialogResult == DialogResult.None)
+                    {
+                        messages.Add((string)text.GetValue(open));
+                        open.DialogResult = answer;
+                    }
+                }
+            };
+            timer.Start();
+            try { steps(); }
+            finally { timer.Dispose(); }
+            return messages;
+        }
+
+        private static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form form in Application.OpenForms)
+                yield return form;
+        }
+    }
+}
