@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,7 +35,8 @@ namespace WelreTix.Tests
                 // Mono loses the quit that Application.Exit posts from the nested dialog, so the
                 // splash's loop is pumped here until the windows are gone.
                 splash.Show();
-                while (Application.OpenForms.Count > 0)
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while (!splash.IsDisposed && DateTime.Now < end)
                     Application.DoEvents();
                 Assert.NotNull(main);
                 Assert.Equal("Optimize PC", title);

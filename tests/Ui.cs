@@ -32,20 +32,48 @@ namespace WelreTix.Tests
             Environment.CurrentDirectory = Work;
         }
 
-        /// <summary>Runs a test's steps on a UI thread of their own.</summary>
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> Steps = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+        /// <summary>Runs a test's steps on the one UI thread that all the tests' forms share.</summary>
         public static void Run(Action steps)
         {
-            Exception failure = null;
-            Thread thread = new Thread(() =>
+            lock (Steps)
             {
-                try { steps(); }
-                catch (Exception e) { failure = e; }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+                if (uiThread == null)
+                {
+                    uiThread = new Thread(() =>
+                    {
+                        foreach (Action next in Steps.GetConsumingEnumerable())
+                            next();
+                    });
+                    uiThread.IsBackground = true;
+                    uiThread.SetApartmentState(ApartmentState.STA);
+                    uiThread.Start();
+                }
+            }
+            Exception failure = null;
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                Steps.Add(() =>
+                {
+                    try { steps(); }
+                    catch (Exception e) { failure = e; }
+                    done.Set();
+                });
+                done.WaitOne();
+            }
             if (failure != null)
                 throw new Exception(failure.Message, failure);
+        }
+
+        private static Thread uiThread;
+
+        public static PCtools ShowMain()
+        {
+            PCtools main = new PCtools();
+            main.Show();
+            Application.DoEvents();
+            return main;
         }
 
         public static T Get<T>(object owner, string name)
@@ -64,9 +92,13 @@ namespace WelreTix.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        public static void Raise(Form form, string onEvent)
+        /// <summary>Raises a control's event (OnMouseMove, OnMouseLeave, ...) as the user's mouse would.</summary>
+        public static void Raise(Control control, string onEvent, EventArgs args)
         {
-            form.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
+            MethodInfo raise = null;
+            for (Type type = control.GetType(); raise == null; type = type.BaseType)
+                raise = type.GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            raise.Invoke(control, new object[] { args });
         }
 
         /// <summary>Does the steps, answering every message box they show; returns the messages.</summary>
