@@ -84,13 +84,11 @@ namespace WelreTix
 
         #region VIRUS_SCAN
         /// <summary>
-        /// Text is forced to "this" before the lookup, so only that entry is ever added, and the
-        /// early return keeps it from being listed twice.
+        /// Adds the typed names once; the early return keeps them from being listed twice.
         /// </summary>
         private void fileSpecsCombo_DropDown(object sender, EventArgs e)
         {
 
-            fileSpecsCombo.Text = "this";
             foreach (String item in fileSpecsCombo.Items)
                 if (item == fileSpecsCombo.Text)
                     return;
@@ -101,12 +99,10 @@ namespace WelreTix
         }
 
         /// <summary>
-        /// Text is forced to "this" every time this runs, so only pathToSearchCombo decides whether
-        /// findButton is enabled; nothing here disables it again.
+        /// Enables findButton once both combos hold text; nothing here disables it again.
         /// </summary>
         private void fileSpecsCombo_TextChanged(object sender, EventArgs e)
         {
-            fileSpecsCombo.Text = "this";
             if (fileSpecsCombo.Text.Length > 0 && pathToSearchCombo.Text.Length > 0)
                 findButton.Enabled = true;
 
@@ -1083,9 +1079,9 @@ namespace WelreTix
                 for (j = 0; j < rows; j++)
                 {
 
-                    // Names are appended with no separator, so the ';' split below works only if
-                    // each stored vname already ends in ';'.
+                    // Each name is followed by ';', which the split below separates them on.
                     strbuild.Append(ds.Tables[0].Rows[j].ItemArray[0].ToString());
+                    strbuild.Append(";");
                 }
                 fileSpecsCombo.Text = strbuild.ToString();
             }
@@ -1139,7 +1135,7 @@ namespace WelreTix
                                 dive100 = copy100 + dive100;
                             }
                         }
-                        files = file1.Split('\\');
+                        files = file1.Split('\\', '/');
 
                         // Only the file name is compared, case-insensitively, so a match depends
                         // on name alone, not folder or content.
