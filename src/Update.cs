@@ -23,7 +23,7 @@ namespace WelreTix
         private int _iTotalBytes;
         private long _iContentLength;
         private DateTime _dLastMod;
-        private string _sDownloadUrl = "http://updates.example/DBA.ZIP";
+        private string _sDownloadUrl = Properties.Settings.Default.UpdateUrl;
         private string _sEncryptedFile;
 
         private DateTime _dLastUpdateDate;
