@@ -81,11 +81,6 @@ namespace WelreTix.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        public static void Set(object owner, string name, object value)
-        {
-            owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(owner, value);
-        }
-
         /// <summary>Clicks through the handlers that the form wired to the control.</summary>
         public static void Click(Control control)
         {
