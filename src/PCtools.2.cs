@@ -249,7 +249,6 @@ namespace WelreTix
             {
                 try
                 {
-                    x = x + 1;
                     temp_progress.Value = temp_progress.Value + 1;
 
                     string[] loca = { tempfiles[x] };
@@ -260,6 +259,7 @@ namespace WelreTix
                 catch
                 {
                 }
+                x = x + 1;
             }
         }
         private void Loc_visibility(bool flag)
@@ -282,7 +282,6 @@ namespace WelreTix
             {
                 try
                 {
-                    i++;
                     temp_progress.Value = temp_progress.Value + 1;
                     System.Threading.Thread.Sleep(200);
                     Application.DoEvents();
@@ -291,13 +290,13 @@ namespace WelreTix
                 catch
                 {
                 }
+                i++;
             }
             i = 0;
             while (!cancel && i < pcount)
             {
                 try
                 {
-                    i++;
                     temp_progress.Value = temp_progress.Value + 1;
                     File.Delete(prefetchfiles[i]);
                     System.Threading.Thread.Sleep(200);
@@ -306,9 +305,10 @@ namespace WelreTix
                 catch
                 {
                 }
+                i++;
             }
             temp_progress.Value = 0;
-            lblerror.Text = Convert.ToString(temp_progress.Maximum - 1) + " Junk files Cleaned";
+            lblerror.Text = Convert.ToString(temp_progress.Maximum) + " Junk files Cleaned";
             fileview.Rows.Clear();
             bl.Text = "";
             
@@ -382,9 +382,9 @@ namespace WelreTix
                 Loc_visibility(false);
                 getPrefetch_Files(pcount);
                 get_tempFiles(tempfiles.Length);
-                lblerror.Text = Convert.ToString(temp_progress.Maximum - 1) + " Junk files Found.";
+                lblerror.Text = Convert.ToString(temp_progress.Maximum) + " Junk files Found.";
                 bl.Text = "";
-                lblfilesize.Text = Convert.ToString(temp_progress.Maximum - 1) + " Junk files Found.";
+                lblfilesize.Text = Convert.ToString(temp_progress.Maximum) + " Junk files Found.";
             }
             if (!cancel && Scan_junkFilees.Text == "Clean Junk Files")
                 Scan_junkFilees.Text="Start Scan";

@@ -755,7 +755,7 @@ namespace WelreTix
             tempfiles = System.IO.Directory.GetFiles(tempf);
 
 
-            // Example: 40 prefetch and 61 temp files give Maximum 101, shown below as "100 Junk
+            // Example: 40 prefetch and 61 temp files give Maximum 101, shown below as "101 Junk
             // files Found."
             temp_progress.Maximum = pcount + tempfiles.Length;
             if (this.Scan_junkFilees.Text == "Clean Junk Files")
@@ -812,10 +812,10 @@ namespace WelreTix
                 getPrefetch_Files(pcount);
                 get_tempFiles(tempfiles.Length);
 
-                lblerror.Text = (temp_progress.Maximum - 1) + " Junk files Found.";
+                lblerror.Text = temp_progress.Maximum + " Junk files Found.";
                 bl.Text = "";
 
-                lblfilesize.Text = (temp_progress.Maximum - 1) + " Junk files Found.";
+                lblfilesize.Text = temp_progress.Maximum + " Junk files Found.";
             }
             if (cancel == false && this.Scan_junkFilees.Text == "Clean Junk Files")
                 this.Scan_junkFilees.Text = "Start Scan";

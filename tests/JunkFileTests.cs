@@ -21,11 +21,10 @@ namespace WelreTix.Tests
                 Button scan = Ui.Get<Button>(main, "Scan_junkFilees");
                 Ui.Click(scan);
 
-                // The list leaves out the first file that the folder gives, and so does the count.
                 DataGridView view = Ui.Get<DataGridView>(main, "fileview");
                 string[] listed = view.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[0].Value).ToArray();
-                Assert.Equal(files.Skip(1), listed);
-                Assert.Equal((files.Length - 1) + " Junk files Found.", Ui.Get<Label>(main, "lblerror").Text);
+                Assert.Equal(files, listed);
+                Assert.Equal(files.Length + " Junk files Found.", Ui.Get<Label>(main, "lblerror").Text);
                 Assert.Equal("Clean Junk Files", scan.Text);
 
                 Ui.Click(scan);
