@@ -214,6 +214,7 @@ namespace WelreTix
                     MessageBox.Show("Invalid License code!Please enter correct one.", "Pc Optimizer 360", MessageBoxButtons.OK);
                     txtActivation.Text = "";
                     txtActivation.Focus();
+                    return;
                 }
             
             }
@@ -221,6 +222,7 @@ namespace WelreTix
             {
                 MessageBox.Show("Plz Enter User name and License code", "Pc Optimizer 360", MessageBoxButtons.OK);
                 txtActivation.Focus();
+                return;
             }
             if (flagcont)
             {

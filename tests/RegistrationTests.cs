@@ -9,10 +9,12 @@ namespace WelreTix.Tests
 {
     public class RegistrationTests
     {
-        /// <summary>Opens the dialog from the registration panel and activates with the name and code.</summary>
-        private static List<string> Activate(string name, string code)
+        /// <summary>Opens the dialog from the registration panel, activates with the name and code,
+        /// and tells whether the dialog stayed open for another try.</summary>
+        private static List<string> Activate(string name, string code, out bool stayedOpen)
         {
             List<string> said = null;
+            bool open = false;
             PCtools main = Ui.ShowMain();
             System.Windows.Forms.Timer fill = new System.Windows.Forms.Timer();
             fill.Interval = 100;
@@ -25,14 +27,16 @@ namespace WelreTix.Tests
                 Ui.Get<TextBox>(dialog, "txtName").Text = name;
                 Ui.Get<TextBox>(dialog, "txtActivation").Text = code;
                 said = Ui.Answering(DialogResult.OK, () => Ui.Click(Ui.Get<Button>(dialog, "btnactivate")));
-                // Most answers end the program; a refused key leaves the dialog for another try.
-                if (!dialog.IsDisposed)
+                // A missing, malformed or refused code leaves the dialog for another try; the trial key ends the program.
+                open = dialog.Visible;
+                if (open)
                     Ui.Click(Ui.Get<Button>(dialog, "btclose"));
             };
             fill.Start();
             Ui.Click(Ui.Get<Button>(main, "btnforpup"));
             fill.Dispose();
             main.Close();
+            stayedOpen = open;
             return said;
         }
 
@@ -41,11 +45,17 @@ namespace WelreTix.Tests
         {
             Ui.Run(() =>
             {
-                Assert.Equal(new[] { "Plz Enter User name and License code" }, Activate("Asha", ""));
-                Assert.Equal(new[] { "Plz Enter User name and License code" }, Activate("", "W12X-Y10A"));
-                Assert.Equal(new[] { "Invalid License code!Please enter correct one." }, Activate("Asha", "not a key"));
-                Assert.Equal(new[] { "Invalid License code,please enter correct match." }, Activate("Asha", "W12X-Y10A"));
-                Assert.Empty(Activate("Asha", "TRI-ABCX"));
+                bool open;
+                Assert.Equal(new[] { "Plz Enter User name and License code" }, Activate("Asha", "", out open));
+                Assert.True(open);
+                Assert.Equal(new[] { "Plz Enter User name and License code" }, Activate("", "W12X-Y10A", out open));
+                Assert.True(open);
+                Assert.Equal(new[] { "Invalid License code!Please enter correct one." }, Activate("Asha", "not a key", out open));
+                Assert.True(open);
+                Assert.Equal(new[] { "Invalid License code,please enter correct match." }, Activate("Asha", "W12X-Y10A", out open));
+                Assert.True(open);
+                Assert.Empty(Activate("Asha", "TRI-ABCX", out open));
+                Assert.False(open);
 
                 RegistryKey licence = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Pcoptimizer");
                 Assert.Equal("Deactive", licence.GetValue("status"));
