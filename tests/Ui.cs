@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -104,7 +105,7 @@ namespace WelreTix.Tests
             timer.Interval = 50;
             timer.Tick += (s, e) =>
             {
-                foreach (Form open in new List<Form>(OpenForms()))
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
                     FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text != null && open.Visible && open.DialogResult == DialogResult.None)
@@ -118,12 +119,6 @@ namespace WelreTix.Tests
             try { steps(); }
             finally { timer.Dispose(); }
             return messages;
-        }
-
-        private static IEnumerable<Form> OpenForms()
-        {
-            foreach (Form form in Application.OpenForms)
-                yield return form;
         }
     }
 }
