@@ -20,6 +20,8 @@ namespace WelreTix
             int nHeightEllipse // height of ellipse
         );
 
+        [DllImport("Gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
 
 
 
@@ -27,8 +29,11 @@ namespace WelreTix
         {
             InitializeComponent();
             // Clips the borderless window to a rounded rectangle inset 2 px from the left and top
-            // edges and 3 px from the right and bottom.
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(2, 2, this.Width - 3, this.Height - 3, 6, 8));
+            // edges and 3 px from the right and bottom. FromHrgn copies the region, whose handle is
+            // then deleted.
+            IntPtr hRgn = CreateRoundRectRgn(2, 2, this.Width - 3, this.Height - 3, 6, 8);
+            this.Region = Region.FromHrgn(hRgn);
+            DeleteObject(hRgn);
 
 
 

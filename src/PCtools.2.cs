@@ -516,8 +516,8 @@ namespace WelreTix
                 {
                     File.Delete("Registry.reg");
                     File.Delete("vistaregistry.reg");
-                    File.Create("Registry.reg");
-                    File.Create("vistaregistry.reg");
+                    File.Create("Registry.reg").Close();
+                    File.Create("vistaregistry.reg").Close();
                 }
                 catch
                 {
@@ -529,8 +529,8 @@ namespace WelreTix
                 {
                     System.IO.File.Move("Registry.reg", @"C:\Registry12.reg");
                     System.IO.File.Move("vistaregistry.reg", @"C:\vistaregistry12.reg");
-                    System.IO.File.Create("Registry.reg");
-                    System.IO.File.Create("vistaregistry.reg");
+                    System.IO.File.Create("Registry.reg").Close();
+                    System.IO.File.Create("vistaregistry.reg").Close();
                     System.Diagnostics.Process.Start("attrib.exe", "+a +s +h C:\\registry12.reg");
                     System.Diagnostics.Process.Start("attrib.exe", "+a +s +h C:\\vistaregistry12.reg");
                 }
@@ -545,7 +545,7 @@ namespace WelreTix
                     System.IO.File.Move("windows7keys.reg", @"C:\windows7keys.reg");
                     System.Diagnostics.Process.Start("attrib.exe", "+a +s +h C:\\windows7keys.reg");
                     System.IO.File.Delete("windows7keys.reg");
-                    System.IO.File.Create("windows7keys.reg");
+                    System.IO.File.Create("windows7keys.reg").Close();
                 }
             }
             else
@@ -553,7 +553,7 @@ namespace WelreTix
                 try
                 {
                     File.Delete("windows7keys.reg");
-                    File.Create("windows7keys.reg");
+                    File.Create("windows7keys.reg").Close();
                 }
                 catch
                 {

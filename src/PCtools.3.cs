@@ -187,14 +187,16 @@ namespace WelreTix
 
         }
         /// <summary>
-        /// Deletes the checked results of the last scan; the dialog has only an OK button and its
-        /// result is not read, so deletion follows whenever the status check passes.
+        /// Deletes the checked results of the last scan once the user answers Yes and the status
+        /// check passes; No leaves them as they are.
         /// </summary>
         private void findButton_Click_1(object sender, EventArgs e)
         {
             treeView1.Visible = false;
-            MessageBox.Show(" Do You want to delete?");
+            DialogResult deletestatus = MessageBox.Show(" Do You want to delete?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             Menu_Enable(true, btnCleanjunkfiles, btnTuneuppc, btntech, btnscanreg, button2, btnvirus, btntrouble, button1, button7);
+            if (deletestatus != DialogResult.Yes)
+                return;
             registernow();
             // registernow() runs just before, so this check sees whatever status and tri it
             // leaves.
@@ -497,9 +499,9 @@ namespace WelreTix
                     {
                         string filePath = resultsBox.Nodes[i].Text;
 
-                        // If a delete throws, the process name comes from filo, not from this
-                        // node; "C:\x\evil.tool.exe" gives "evil", the part before the first dot,
-                        // unlike findButton_Click_1, which takes "tool".
+                        // If a delete throws, the process is named after this node's file, the part
+                        // before its first dot: "C:\x\evil.tool.exe" gives "evil", unlike
+                        // findButton_Click_1, which takes "tool".
                         try
                         {
                             if (File.Exists(filePath))
@@ -512,7 +514,7 @@ namespace WelreTix
                         }
                         catch (Exception ex)
                         {
-                            string filo1 = filo;
+                            string filo1 = filePath;
                             string[] main = filo1.Split('\\');
                             List<Regex> rgs = new List<Regex>(main.Length);
                             int prosize = main.Length;
@@ -522,8 +524,9 @@ namespace WelreTix
                             int lenpro = proname.Length;
                             string plotname = proname[0];
 
-                            // KillProcess ends by calling recall, so each failed delete re-enters
-                            // this whole method, including the timed wait, from inside the loop.
+                            // KillProcess ends by calling recall once, so a failed delete re-enters
+                            // this whole method, including the timed wait, from inside the loop;
+                            // a delete that fails again in that re-call is not retried.
                             KillProcess(plotname);
 
                         }
@@ -624,9 +627,17 @@ namespace WelreTix
             {
 
             }
-            // Runs after every attempt, even when the lookup threw, because the catch is empty.
-            recall();
+            // Runs after every attempt, even when the lookup threw, because the catch is empty;
+            // a kill from inside that re-call does not call it again.
+            if (!recalling)
+            {
+                recalling = true;
+                recall();
+                recalling = false;
+            }
         }
+
+        private bool recalling = false;
 
 
 
@@ -689,6 +700,7 @@ namespace WelreTix
                         RK = Registry.Users;
                         RK = SubKey.OpenSubKey(Sub, true);
                         GetSubKyi(RK);
+                        RK.Close();
 
                         // Yielding per key keeps the window responsive and lets cancel stop the
                         // walk.
@@ -1087,6 +1099,15 @@ namespace WelreTix
             }
             catch (Exception ex)
             {
+                // With no names to compare against, the scan would only report no infection.
+                MessageBox.Show(string.Format("Exception {0}: {1}", ex.GetType().Name, ex.Message), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                button3.Visible = true;
+                Menu_Enable(true, btnCleanjunkfiles, btnTuneuppc, btntech, btnscanreg, button2, btnvirus, btntrouble, button1, button7);
+                return;
+            }
+            finally
+            {
+                con.Close();
             }
             lblinfopro.Visible = true;
             button3.Visible = false;

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -14,6 +15,10 @@ namespace WelreTix.Tests
                 PCtools main = null;
                 string title = null;
                 bool optimizeShown = false, clipped = false, unregistered = false;
+                // The registry backups that filemove puts on drive C: and makes anew, empty.
+                File.WriteAllText("Registry.reg", "REGEDIT4");
+                File.WriteAllText("vistaregistry.reg", "REGEDIT4");
+                bool remadeClosed = false;
                 PC_optimizer splash = new PC_optimizer();
                 System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer();
                 watch.Interval = 100;
@@ -29,6 +34,13 @@ namespace WelreTix.Tests
                     optimizeShown = Ui.Get<Panel>(main, "pnloptimize").Visible;
                     clipped = main.Region != null && splash.Region != null && !splash.Visible;
                     unregistered = Ui.Get<Button>(main, "button1").Text == "Register";
+                    try
+                    {
+                        File.OpenWrite("Registry.reg").Close();
+                        File.OpenWrite("vistaregistry.reg").Close();
+                        remadeClosed = true;
+                    }
+                    catch (IOException) { }
                     Ui.Answering(DialogResult.Yes, () => Ui.Click(Ui.Get<Button>(main, "frm_close")));
                 };
                 watch.Start();
@@ -44,6 +56,10 @@ namespace WelreTix.Tests
                 Assert.True(clipped);
                 Assert.True(unregistered);
                 Assert.True(main.IsDisposed);
+                Assert.True(remadeClosed);
+                Assert.Equal("REGEDIT4", File.ReadAllText("C:\\Registry12.reg"));
+                foreach (string made in new[] { "Registry.reg", "vistaregistry.reg", "C:\\Registry12.reg", "C:\\vistaregistry12.reg" })
+                    File.Delete(made);
             });
         }
     }

@@ -28,10 +28,40 @@ namespace WelreTix.Tests
                 Assert.True(results.Nodes[0].Checked);
                 Assert.True(Ui.Get<Button>(main, "findButton").Visible);
 
-                Ui.Answering(DialogResult.OK, () => Ui.Click(Ui.Get<Button>(main, "findButton")));
+                Assert.Equal(new[] { " Do You want to delete?" }, Ui.Answering(DialogResult.No, () => Ui.Click(Ui.Get<Button>(main, "findButton"))));
+                Assert.False(Ui.Get<Panel>(main, "pnlregistration").Visible);
+                Assert.True(Ui.Get<Button>(main, "findButton").Visible);
+
+                Ui.Answering(DialogResult.Yes, () => Ui.Click(Ui.Get<Button>(main, "findButton")));
                 Assert.True(File.Exists(named));
                 Assert.True(Ui.Get<Panel>(main, "pnlregistration").Visible);
                 main.Close();
+            });
+        }
+
+        [Fact]
+        public void ScanWithoutItsNameDatabaseSaysSoAndReportsNoResult()
+        {
+            Ui.Run(() =>
+            {
+                string dba = Path.Combine(Ui.Work, "DBA.mdb");
+                File.Move(dba, dba + ".kept");
+                try
+                {
+                    PCtools main = Ui.ShowMain();
+                    Ui.Click(Ui.Get<Button>(main, "btnvirus"));
+                    var said = Ui.Answering(DialogResult.OK, () => Ui.Click(Ui.Get<Button>(main, "button3")));
+                    Assert.StartsWith("Exception ", Assert.Single(said));
+                    Assert.Empty(Ui.Get<TreeView>(main, "resultsBox").Nodes);
+                    Assert.True(Ui.Get<Button>(main, "button3").Visible);
+                    Assert.True(Ui.Get<Button>(main, "btnscanreg").Enabled);
+                    main.Close();
+                }
+                finally
+                {
+                    File.Copy(dba + ".kept", dba, true);
+                    File.Delete(dba + ".kept");
+                }
             });
         }
 
