@@ -59,18 +59,20 @@ namespace WelreTix
             {
                 vRequest = (System.Net.HttpWebRequest)WebRequest.Create(_sDownloadUrl);
                 vResponse = (System.Net.HttpWebResponse)vRequest.GetResponse();
-                vResponse.Close();
             }
             catch (Exception vE)
             {
+                MessageBox.Show("Check Your internet connection...", "check", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
             if (vResponse == null)
             {
+                button1.Visible = true;
                 return;
             }
 
             _iContentLength = vResponse.ContentLength;
+            vResponse.Close();
             _iTotalBytes = 0;
 
             Label1.Text = "Updating.. ,Please wait ...";
@@ -82,11 +84,11 @@ namespace WelreTix
         {
             //下载完成
 
+            MoveFiles();
+
             //写入注册表最后更新日期
             
             WriteRegistry();
-
-            MoveFiles();
             //更新用户提示，文件已经更新完毕
             Label1.Visible = true;
             MessageBox.Show("Update is completed!");
@@ -225,8 +227,9 @@ namespace WelreTix
                 if (jDlBytes < 1)
                 {
                     _oFile.Close();
+                    _oStream.Close();
                     _oWebClient.Dispose();
-                    ContinueInstall();                         //下载完成后继续执行安装程序
+                    Invoke(new MethodInvoker(ContinueInstall));                         //下载完成后继续执行安装程序
              
                     return;
                 }
@@ -238,6 +241,10 @@ namespace WelreTix
             }
             catch (Exception ex)
             {
+                _oFile.Close();
+                _oStream.Close();
+                _oWebClient.Dispose();
+                MessageBox.Show(ex.GetBaseException().Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }  //递归实现异步操作，每次8k
 
@@ -281,18 +288,18 @@ namespace WelreTix
         private void MoveFiles()
 
             {
+                // c:\ddd is the downloaded archive: its DBA.mdb is unpacked to c:\DBA.mdb, which then
+                // takes the place of the old database; a failure leaves that one as it was and
+                // reaches the caller.
+                File.Delete("c:\\DBA.mdb");
+                Unzip("c:\\ddd", "c:", "DBA.mdb");
                 if (File.Exists("DBA.mdb"))
                 {
-
-                    try
-                    {
-                        File.Delete("DBA.mdb");
-
-                        File.Move("c:\\ddd","DBA.mdb");
-                    }
-                    catch
-                    {
-                    }
+                    File.Replace("c:\\DBA.mdb", "DBA.mdb", null);
+                }
+                else
+                {
+                    File.Move("c:\\DBA.mdb", "DBA.mdb");
                 }
             }
 
@@ -317,7 +324,6 @@ namespace WelreTix
             {
                 vRequest = (HttpWebRequest)WebRequest.Create(_sDownloadUrl);
                 vResponse = (HttpWebResponse)vRequest.GetResponse();
-                vResponse.Close();
             }
             catch
             {
@@ -329,6 +335,7 @@ namespace WelreTix
 
             _iContentLength = vResponse.ContentLength;
             _dLastMod = vResponse.LastModified;
+            vResponse.Close();
 
 
             if (_dLastMod <= _dLastUpdateDate)        //服务器端索引的文件时间小于本地文件时间返回提示信息

@@ -97,10 +97,11 @@ namespace WelreTix.Tests
             raise.Invoke(control, new object[] { args });
         }
 
-        /// <summary>Does the steps, answering every message box they show; returns the messages.</summary>
-        public static List<string> Answering(DialogResult answer, Action steps)
+        /// <summary>Does the steps, answering every message box they show; returns the messages,
+        /// which go into the given list as they are answered.</summary>
+        public static List<string> Answering(DialogResult answer, Action steps, List<string> messages = null)
         {
-            List<string> messages = new List<string>();
+            messages = messages ?? new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
             timer.Tick += (s, e) =>
