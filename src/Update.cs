@@ -188,7 +188,7 @@ namespace WelreTix
         {
             //创建解压缩后的文件到磁盘
 
-            FileStream fileWriter = File.OpenWrite(sTempFilePath);
+            FileStream fileWriter = File.Create(sTempFilePath);
             int iNetByteBlock = 2048;
             int iFileBytesRead = 0;
             byte[] aFileBytesReadBuffer = new byte[iNetByteBlock + 1];
@@ -291,7 +291,6 @@ namespace WelreTix
                 // c:\ddd is the downloaded archive: its DBA.mdb is unpacked to c:\DBA.mdb, which then
                 // takes the place of the old database; a failure leaves that one as it was and
                 // reaches the caller.
-                File.Delete("c:\\DBA.mdb");
                 Unzip("c:\\ddd", "c:", "DBA.mdb");
                 if (File.Exists("DBA.mdb"))
                 {
